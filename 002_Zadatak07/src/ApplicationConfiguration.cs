@@ -6,7 +6,9 @@ internal static class ApplicationConfiguration
     {
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
-        // Scales to the system DPI read at startup, not per monitor.
+#if NET
+        // Scales to the system DPI read at startup, not per monitor (.NET only; net48 has no such call).
         Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
     }
 }
