@@ -34,6 +34,20 @@ public class Form1Tests : IDisposable
         form.Show();
         var texts = form.Controls.OfType<Button>().Where(b => b.Visible).Select(b => b.Text);
         Assert.Equal(new[] { "Desne", "Leve", "Doli", "Gori", "Dodaj panel" }, texts);
+        Assert.Empty(Panels());
+    }
+
+    [Fact]
+    public void StartBringsBackThePanelsFromDataTxt()
+    {
+        File.WriteAllLines("data.txt", new[] { "10|20|255|0|128|", "300|40|1|2|3|" });
+        form.Show();
+        var panels = Panels();
+        Assert.Equal(new[] { new Point(10, 20), new Point(300, 40) }, panels.Select(p => p.Location));
+        Assert.Equal(new[] { Color.FromArgb(255, 0, 128), Color.FromArgb(1, 2, 3) }, panels.Select(p => p.BackColor));
+        Assert.All(panels, p => Assert.Equal(new Size(100, 100), p.Size));
+        Click("BtnRight");
+        Assert.Equal(new Point(300, 40), panels[1].Location);
     }
 
     [Fact]

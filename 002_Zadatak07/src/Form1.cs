@@ -92,7 +92,23 @@ namespace Zadatak07
 
         private void Form1_Load(object sender, EventArgs e)
         {
-           
+            // Brings back the panels SaveData wrote, in file order. A missing file is the first start.
+            // Restored panels are not the move target, so lastAddedPanel stays null.
+            if (!File.Exists(PATH)) return;
+            try
+            {
+                foreach (string line in File.ReadAllLines(PATH))
+                {
+                    string[] values = line.Split(SEPARATOR);
+                    this.Controls.Add(new Panel()
+                    {
+                        Size = panelSize,
+                        Location = new Point(int.Parse(values[0]), int.Parse(values[1])),
+                        BackColor = Color.FromArgb(int.Parse(values[2]), int.Parse(values[3]), int.Parse(values[4]))
+                    });
+                }
+            }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "Error"); }
         }
     }
 }
