@@ -3,7 +3,7 @@ using Zadatak07;
 
 namespace Tests;
 
-// Each test runs in a fresh working directory, since Form1 writes data.txt there on closing.
+// Each test runs in a fresh working directory, since Form1 reads data.txt there at start and writes it on closing.
 public class Form1Tests : IDisposable
 {
     private readonly string oldDirectory = Directory.GetCurrentDirectory();
