@@ -43,12 +43,12 @@ namespace Zadatak07
 
         private void BtnLeft_Click(object sender, EventArgs e)
         {
-            MovePanel(-10, 0);
+            MovePanel(-STEP, 0);
         }
 
         private void BtnUp_Click(object sender, EventArgs e)
         {
-            MovePanel(0, -10);
+            MovePanel(0, -STEP);
         }
         private void MovePanel(int stepX, int stepY)
         {
